@@ -1,0 +1,45 @@
+// The engine's part: builds one scene, sets the serialized fields, sends Start and Update, plays the
+// user's part and prints what the scripts did.
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.Events;
+
+static class Program
+{
+    static void Main()
+    {
+        Console.WriteLine("== Dialogue lookup");
+        var greeting = ScriptableObject.CreateInstance<会話データ>();
+        greeting.dialogueId = "greet";
+        greeting.npcName = "村人";
+        greeting.message = "ようこそ！";
+        var farewell = ScriptableObject.CreateInstance<会話データ>();
+        farewell.dialogueId = "bye";
+        farewell.npcName = "商人";
+        farewell.message = "またどうぞ。";
+        var database = ScriptableObject.CreateInstance<会話データベース>();
+        database.dialogues = new List<会話データ> { greeting, farewell };
+        var found = database.GetById("bye");
+        Console.WriteLine($"bye: {found.npcName}: {found.message}");
+        Console.WriteLine($"missing: {(database.GetById("missing") == null ? "no entry" : "found")}");
+
+        Console.WriteLine("== Data folder check");
+        Application.persistentDataPath = Path.Combine(Path.GetTempPath(), "example-data-" + Guid.NewGuid().ToString("N"));
+        var dataPath = new GameObject("DataPath").AddComponent<DataPathManager>();
+        dataPath.OnDataPathCreated = new UnityEvent<string>();
+        dataPath.OnDataPathCreated.AddListener(path => Console.WriteLine($"created: {path}"));
+        dataPath.OnDataPathOK = new UnityEvent<string>();
+        dataPath.OnDataPathOK.AddListener(path => Console.WriteLine($"was there: {path}"));
+        dataPath.gameObject.SendMessage("Start");
+        dataPath.gameObject.SendMessage("Start");
+        new GameObject("DataPathNoListeners").AddComponent<DataPathManager>().gameObject.SendMessage("Start");
+        Directory.Delete(Application.persistentDataPath);
+    }
+
+    /// <summary>Sets a serialized field, private ones too, as Unity's loader does.</summary>
+    static void SetField(object target, string field, object value) =>
+        target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).SetValue(target, value);
+}

@@ -1,0 +1,9 @@
+// Stand-in for UnityEngine.Application: what the host sets about the running player.
+namespace UnityEngine
+{
+    public static class Application
+    {
+        /// <summary>A folder on this machine, set by the host.</summary>
+        public static string persistentDataPath { get; set; }
+    }
+}

@@ -4,8 +4,12 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
+using Cinemachine;
 using UnityEngine;
 using UnityEngine.Events;
+using UnityEngine.Rendering;
+using UnityEngine.Rendering.Universal;
+using UnityEngine.UI;
 
 static class Program
 {
@@ -37,6 +41,33 @@ static class Program
         dataPath.gameObject.SendMessage("Start");
         new GameObject("DataPathNoListeners").AddComponent<DataPathManager>().gameObject.SendMessage("Start");
         Directory.Delete(Application.persistentDataPath);
+
+        Console.WriteLine("== Camera shake");
+        var camera = new GameObject("VirtualCamera").AddComponent<CinemachineVirtualCamera>();
+        var noise = camera.AddCinemachineComponent<CinemachineBasicMultiChannelPerlin>();
+        var shaker = new GameObject("Shaker").AddComponent<CM_Nois>();
+        shaker.SetShake(camera.gameObject, 2.5f, 1.2f);
+        Console.WriteLine($"shake: amplitude {noise.m_AmplitudeGain}, frequency {noise.m_FrequencyGain}");
+        shaker.StopShake(camera.gameObject);
+        Console.WriteLine($"stop: amplitude {noise.m_AmplitudeGain}, frequency {noise.m_FrequencyGain}");
+        shaker.SetShake(new GameObject("PlainCamera").AddComponent<CinemachineVirtualCamera>().gameObject, 2.5f, 1.2f);
+
+        Console.WriteLine("== Exposure slider");
+        var exposureObject = new GameObject("Exposure");
+        var volume = exposureObject.AddComponent<Volume>();
+        volume.profile = ScriptableObject.CreateInstance<VolumeProfile>();
+        var colorAdjustments = volume.profile.Add<ColorAdjustments>();
+        colorAdjustments.postExposure.value = 1f;
+        var slider = exposureObject.AddComponent<Slider>();
+        var exposure = exposureObject.AddComponent<SL_PostExposure>();
+        exposure.maxExposure = 2f;
+        exposure.volume = volume;
+        exposure.slider = slider;
+        exposureObject.SendMessage("Start");
+        Console.WriteLine($"after Start: slider {slider.value}, postExposure {colorAdjustments.postExposure.value}");
+        slider.value = 0.25f;
+        Console.WriteLine($"slider moved: slider {slider.value}, postExposure {colorAdjustments.postExposure.value}");
+        new GameObject("ExposureNoVolume").AddComponent<SL_PostExposure>().gameObject.SendMessage("Start");
     }
 
     /// <summary>Sets a serialized field, private ones too, as Unity's loader does.</summary>

@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using Cinemachine;
+using TrailsFX;
+using TrailsFX.Demos;
 using UnityEngine;
 using UnityEngine.Events;
 using UnityEngine.Rendering;
@@ -68,6 +70,33 @@ static class Program
         slider.value = 0.25f;
         Console.WriteLine($"slider moved: slider {slider.value}, postExposure {colorAdjustments.postExposure.value}");
         new GameObject("ExposureNoVolume").AddComponent<SL_PostExposure>().gameObject.SendMessage("Start");
+
+        Console.WriteLine("== Trails demo");
+        var mover = new GameObject("Mover");
+        var body = mover.AddComponent<Rigidbody>();
+        mover.AddComponent<MoveObject>();
+        var still = new GameObject("StillMover");
+        still.AddComponent<MoveObject>();
+        mover.SendMessage("Start");
+        still.SendMessage("Start");
+        var stillBody = still.AddComponent<Rigidbody>(); // added after Start: MoveObject holds no Rigidbody
+        Input.HoldKey(KeyCode.W);
+        for (int frame = 1; frame <= 3; frame++) Frame(frame, "W", body, mover, still);
+        Input.ReleaseKey(KeyCode.W);
+        Input.HoldKey(KeyCode.A);
+        Input.HoldKey(KeyCode.S);
+        for (int frame = 4; frame <= 5; frame++) Frame(frame, "A+S", body, mover, still);
+        Input.ReleaseKey(KeyCode.A);
+        Input.ReleaseKey(KeyCode.S);
+        Console.WriteLine($"without a Rigidbody at Start: velocity {stillBody.velocity}");
+        foreach (TrailStyle style in Enum.GetValues(typeof(TrailStyle)))
+            Console.WriteLine($"{style}.supportsColor: {style.supportsColor()}");
+    }
+
+    static void Frame(int frame, string keys, Rigidbody body, params GameObject[] scene)
+    {
+        foreach (var gameObject in scene) gameObject.SendMessage("Update");
+        Console.WriteLine($"frame {frame} ({keys} held): velocity {body.velocity}");
     }
 
     /// <summary>Sets a serialized field, private ones too, as Unity's loader does.</summary>

@@ -61,6 +61,10 @@ namespace UnityEngine
         internal override void OnDestroyed() => gameObject?.Remove(this);
     }
 
+    public class Transform : Component
+    {
+    }
+
     public class Behaviour : Component
     {
         public bool enabled { get; set; } = true;

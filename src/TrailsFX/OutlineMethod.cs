@@ -1,0 +1,8 @@
+namespace TrailsFX
+{
+    public enum OutlineMethod
+    {
+        Normals,
+        Rim
+    }
+}

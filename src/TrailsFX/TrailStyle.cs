@@ -1,0 +1,9 @@
+namespace TrailsFX
+{
+    public enum TrailStyle
+    {
+        Clone,
+        Outline,
+        SpaceDistortion
+    }
+}

@@ -5,6 +5,9 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using Cinemachine;
+using Raymarcher.Objects.Volumes;
+using Raymarcher.Toolkit;
+using Raymarcher.Utilities;
 using TrailsFX;
 using TrailsFX.Demos;
 using UnityEngine;
@@ -91,6 +94,31 @@ static class Program
         Console.WriteLine($"without a Rigidbody at Start: velocity {stillBody.velocity}");
         foreach (TrailStyle style in Enum.GetValues(typeof(TrailStyle)))
             Console.WriteLine($"{style}.supportsColor: {style.supportsColor()}");
+
+        Console.WriteLine("== Raymarcher fractal volume");
+        Application.isPlaying = true;
+        var box = new GameObject("FractalBox").AddComponent<RMSdf_Tex3DVolumeBox>();
+        var fractal = new GameObject("Fractal").AddComponent<RMVolumeFractal>();
+        SetField(fractal, "targetTex3DVolumeBox", box);
+        fractal.updateEveryFrame = true;
+        fractal.rebuildOverTime = true;
+        fractal.gameObject.SendMessage("Start");
+        var volumeTexture = (RenderTexture)box.VolumeTexture;
+        Console.WriteLine($"after Start: box holds {volumeTexture.name}, {volumeTexture.width}x{volumeTexture.height}x{volumeTexture.volumeDepth}");
+        var shader = (ComputeShader)typeof(RMVolumeFractal).GetField("targetCS", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(fractal);
+        for (int frame = 1; frame <= 2; frame++)
+        {
+            Time.time += 0.02f;
+            fractal.gameObject.SendMessage("Update");
+        }
+        foreach (var dispatch in shader.Dispatches)
+            Console.WriteLine($"dispatch {dispatch.x} x {dispatch.y} x {dispatch.z} groups: rebuild {dispatch.floats["RebuildIntens"]}, noise {dispatch.floats["RebuildNoiseIntens"]}");
+        fractal.InitializeForTargetTex3DVolumeBox(null, RMVolumeUtils.CommonVolumeResolution.x64);
+        fractal.Dispose();
+        Console.WriteLine($"after Dispose: initialized {fractal.IsInitialized}");
+        var saver = new GameObject("Saver").AddComponent<RMVolumeSaveTex3D>();
+        SetField(saver, "targetTex3DVolumeBox", box);
+        Console.WriteLine($"RMVolumeSaveTex3D holds: {saver.TargetTex3DVolumeBox.name}");
     }
 
     static void Frame(int frame, string keys, Rigidbody body, params GameObject[] scene)

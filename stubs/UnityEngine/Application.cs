@@ -5,5 +5,8 @@ namespace UnityEngine
     {
         /// <summary>A folder on this machine, set by the host.</summary>
         public static string persistentDataPath { get; set; }
+
+        /// <summary>Whether the player runs, set by the host.</summary>
+        public static bool isPlaying { get; set; }
     }
 }

@@ -3,6 +3,8 @@ namespace UnityEngine
 {
     public static class Time
     {
+        /// <summary>Seconds since the start; the host advances it.</summary>
+        public static float time { get; set; }
         public static float fixedDeltaTime { get; set; } = 0.02f;
     }
 }

@@ -5,7 +5,11 @@ using System.Collections.Generic;
 using System.IO;
 using System.Reflection;
 using Cinemachine;
+using Raymarcher;
+using Raymarcher.CameraFilters;
+using Raymarcher.Convertor;
 using Raymarcher.Objects.Volumes;
+using Raymarcher.RendererData;
 using Raymarcher.Toolkit;
 using Raymarcher.Utilities;
 using TrailsFX;
@@ -119,6 +123,35 @@ static class Program
         var saver = new GameObject("Saver").AddComponent<RMVolumeSaveTex3D>();
         SetField(saver, "targetTex3DVolumeBox", box);
         Console.WriteLine($"RMVolumeSaveTex3D holds: {saver.TargetTex3DVolumeBox.name}");
+
+        Console.WriteLine("== Raymarcher render master parts");
+        var performant = new GameObject("PerformantMaster").AddComponent<RMRenderMaster>();
+        SetField(performant.RenderingData, "<CompiledRenderType>k__BackingField", RMCoreRenderMasterRenderingData.RenderTypeOptions.Performant);
+        var quality = new GameObject("QualityMaster").AddComponent<RMRenderMaster>();
+        const string shaderLine = "float4 tint = float4(1, 0.5, 0, 1);";
+        Console.WriteLine($"Performant: {shaderLine.CheckPrecision(performant)}");
+        Console.WriteLine($"Quality: {shaderLine.CheckPrecision(quality)}");
+        Console.WriteLine($"literals: {new Vector2(1f, 2f).Vec2ToShaderString()} {new Vector3(1f, 2f, 3f).Vec3ToShaderString(false)} " +
+            $"{new Vector4(1f, 2f, 3f, 4f).Vec4ToShaderString()} {new Color(1f, 0f, 0f, 1f).ColorToShaderString()} {1.5f.FloatToShaderString()}");
+        var camFilter = ScriptableObject.CreateInstance<RMCamFilterURP>();
+        var urpRenderer = new ScriptableRenderer(camFilter);
+        var urpAsset = ScriptableObject.CreateInstance<UniversalRenderPipelineAsset>();
+        urpAsset.AddRenderer(urpRenderer);
+        GraphicsSettings.currentRenderPipeline = urpAsset;
+        RMCamFilterURPHandler.SetupURPCam(performant);
+        var passes = urpRenderer.SetupFrame();
+        Console.WriteLine($"after SetupURPCam: {passes.Count} pass, for {((RMCamFilterURP.RMCamFilterPass)passes[0]).RaymarcherSession.name}");
+        RMCamFilterURPHandler.DisposeURPCam();
+        Console.WriteLine($"after DisposeURPCam: {urpRenderer.SetupFrame().Count} passes");
+        GraphicsSettings.currentRenderPipeline = null;
+        RMCamFilterURPHandler.SetupURPCam(performant);
+        var floats = new FloatBuffer(0.5f, 1f, 2f);
+        floats.CreateComputeBuffer();
+        var material = new Material();
+        floats.SetComputeBufferExtension("_Values", material);
+        Console.WriteLine($"compute buffer: count {floats.RuntimeComputeBuffer.count}, stride {floats.RuntimeComputeBuffer.stride}, on the material: {material.Buffers["_Values"] == floats.RuntimeComputeBuffer}");
+        floats.ReleaseComputeBufferExtension();
+        Console.WriteLine($"released: {floats.RuntimeComputeBuffer == null}");
     }
 
     static void Frame(int frame, string keys, Rigidbody body, params GameObject[] scene)

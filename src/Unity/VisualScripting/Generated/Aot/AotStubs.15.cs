@@ -4,12 +4,8 @@ namespace Unity.VisualScripting.Generated.Aot
     using UnityEngine.SceneManagement;
     using Unity.VisualScripting;
     using UnityEngine;
-    using UnityEngine.EventSystems;
     using System;
     using UnityEngine.InputSystem;
-    using UnityEngine.InputSystem.XR;
-    using UnityEngine.InputSystem.UI;
-    using UnityEngine.InputSystem.OnScreen;
 
     public partial class AotStubs
     {

@@ -8,7 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// where no new code can be generated.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// A graph that uses an OnScreenControl as a bool reaches the conversion that the component

@@ -11,8 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// script node comparing or testing these components has no native code to run on such
 	/// platforms.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The method name carries the component's type name, but the body uses UnityEngine.Object

@@ -1,5 +1,4 @@
 using System.Runtime.CompilerServices;
-using Unity.VisualScripting.FullSerializer;
 using UnityEngine.Scripting;
 
 namespace Unity.VisualScripting.Generated.Aot {

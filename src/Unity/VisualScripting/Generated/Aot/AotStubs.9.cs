@@ -7,8 +7,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// in an ahead-of-time build. Otherwise nothing in the player references these methods, and the
     /// linker would drop them along with everything they point at.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub exists only so that its body is compiled. The point is not what it returns:

@@ -3,8 +3,6 @@ namespace Unity.VisualScripting.Generated.Aot
     using System;
     using Unity.VisualScripting;
     using UnityEngine.Scripting;
-    using Unity.VisualScripting.FullSerializer;
-    using static Unity.VisualScripting.Metadata;
 
     public partial class AotStubs
     {

@@ -6,12 +6,7 @@ using UnityEngine.Rendering.Universal;
 using UnityEngine.Events;
 using Cinemachine;
 using Unity.VisualScripting;
-using Unity.Collections;
-using Unity.Jobs;
-using Unity.Burst;
-using Unity.Mathematics;
 using Random = UnityEngine.Random;
-using Button = UnityEngine.UI.Button;
 using Toggle = UnityEngine.UI.Toggle;
 
 namespace Unity.VisualScripting.Generated.Aot

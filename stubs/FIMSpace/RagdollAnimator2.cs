@@ -1,0 +1,9 @@
+// Stand-in for the asset-store Ragdoll Animator 2 component; no ragdoll is simulated.
+using UnityEngine;
+
+namespace FIMSpace.FProceduralAnimation
+{
+    public class RagdollAnimator2 : MonoBehaviour
+    {
+    }
+}

@@ -1,0 +1,7 @@
+// Stand-in for UnityEngine.Random.
+namespace UnityEngine
+{
+    public static class Random
+    {
+    }
+}

@@ -5,5 +5,6 @@ namespace FIMSpace.FProceduralAnimation
 {
     public class RagdollAnimator2 : MonoBehaviour
     {
+        public float RagdollBlend { get; set; }
     }
 }

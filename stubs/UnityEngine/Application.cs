@@ -8,5 +8,7 @@ namespace UnityEngine
 
         /// <summary>Whether the player runs, set by the host.</summary>
         public static bool isPlaying { get; set; }
+
+        public static bool runInBackground { get; set; }
     }
 }

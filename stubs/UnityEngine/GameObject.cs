@@ -7,6 +7,7 @@ namespace UnityEngine
 {
     public sealed class GameObject : Object
     {
+        private static readonly List<GameObject> scene = new List<GameObject>();
         private readonly List<Component> components = new List<Component>();
 
         public GameObject() : this("New Game Object") { }
@@ -14,7 +15,16 @@ namespace UnityEngine
         public GameObject(string name)
         {
             this.name = name;
+            scene.Add(this);
         }
+
+        public string tag { get; set; } = "Untagged";
+        public bool activeSelf { get; private set; } = true;
+
+        public void SetActive(bool value) => activeSelf = value;
+
+        /// <summary>The active objects of the scene that carry the tag.</summary>
+        public static GameObject[] FindGameObjectsWithTag(string tag) => scene.FindAll(o => o && o.activeSelf && o.tag == tag).ToArray();
 
         public T AddComponent<T>() where T : Component
         {
@@ -33,6 +43,8 @@ namespace UnityEngine
             }
             return default;
         }
+
+        public Component GetComponent(Type type) => components.Find(type.IsInstanceOfType);
 
         /// <summary>Calls the method of that name, public or not, on each component that has it.</summary>
         public void SendMessage(string methodName)
@@ -56,13 +68,47 @@ namespace UnityEngine
     {
         public GameObject gameObject { get; internal set; }
 
+        public string tag
+        {
+            get => gameObject.tag;
+            set => gameObject.tag = value;
+        }
+
         public T GetComponent<T>() => gameObject.GetComponent<T>();
+
+        public Component GetComponent(Type type) => gameObject.GetComponent(type);
 
         internal override void OnDestroyed() => gameObject?.Remove(this);
     }
 
+    /// <summary>Holds what is set; positions and rotations are not derived from each other.</summary>
     public class Transform : Component
     {
+        private readonly List<Transform> children = new List<Transform>();
+        private Transform parentTransform;
+
+        public Vector3 position { get; set; }
+        public Vector3 localPosition { get; set; }
+        public Quaternion rotation { get; set; } = Quaternion.identity;
+        public Vector3 eulerAngles { get; set; }
+        public Vector3 forward { get; set; } = Vector3.forward;
+
+        public Transform parent
+        {
+            get => parentTransform;
+            set
+            {
+                parentTransform?.children.Remove(this);
+                parentTransform = value;
+                value?.children.Add(this);
+            }
+        }
+
+        public int childCount => children.Count;
+
+        public Transform GetChild(int index) => children[index];
+
+        public void SetParent(Transform parent) => this.parent = parent;
     }
 
     public class Behaviour : Component

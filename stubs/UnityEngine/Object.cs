@@ -27,8 +27,13 @@ namespace UnityEngine
             return copy;
         }
 
+        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) => Instantiate(original);
+
         /// <summary>Destroys at once; Unity waits for the end of the frame.</summary>
         public static void Destroy(Object obj) => DestroyImmediate(obj);
+
+        /// <summary>Destroys at once; Unity waits the given seconds.</summary>
+        public static void Destroy(Object obj, float t) => DestroyImmediate(obj);
 
         public static void DestroyImmediate(Object obj)
         {

@@ -3,7 +3,7 @@ using UnityEngine.Events;
 
 namespace UnityEngine.UI
 {
-    public class Slider : MonoBehaviour
+    public class Slider : Selectable
     {
         public class SliderEvent : UnityEvent<float> { }
 

@@ -1,0 +1,24 @@
+// Stand-in for UnityEngine.Cursor: the cursor is a device, so its settings are only held.
+namespace UnityEngine
+{
+    public enum CursorLockMode
+    {
+        None,
+        Locked,
+        Confined
+    }
+
+    public enum CursorMode
+    {
+        Auto,
+        ForceSoftware
+    }
+
+    public static class Cursor
+    {
+        public static bool visible { get; set; } = true;
+        public static CursorLockMode lockState { get; set; }
+
+        public static void SetCursor(Texture2D texture, Vector2 hotspot, CursorMode cursorMode) { }
+    }
+}

@@ -1,7 +1,0 @@
-// Stand-in for UnityEngine.UI.Toggle.
-namespace UnityEngine.UI
-{
-    public class Toggle : MonoBehaviour
-    {
-    }
-}

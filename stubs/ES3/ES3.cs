@@ -9,4 +9,8 @@ public static class ES3
 
     public static object Load(string key) =>
         saved.TryGetValue(key, out var value) ? value : throw new KeyNotFoundException($"Key \"{key}\" was not found.");
+
+    public static bool KeyExists(string key) => saved.ContainsKey(key);
+
+    public static void DeleteKey(string key) => saved.Remove(key);
 }

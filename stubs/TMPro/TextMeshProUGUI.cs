@@ -6,6 +6,7 @@ namespace TMPro
     public class TMP_Text : Graphic
     {
         public string text { get; set; }
+        public int maxVisibleCharacters { get; set; } = 99999;
     }
 
     public class TextMeshProUGUI : TMP_Text

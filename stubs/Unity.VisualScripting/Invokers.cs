@@ -159,3 +159,19 @@ namespace Unity.VisualScripting
         public ReflectionFieldAccessor(FieldInfo member) : base(member) { }
     }
 }
+
+namespace Unity.VisualScripting
+{
+    /// <summary>A graph's state machine component; no graph runs here.</summary>
+    public class StateMachine : UnityEngine.MonoBehaviour
+    {
+    }
+
+    public sealed class AotList : System.Collections.ArrayList
+    {
+    }
+
+    public sealed class AotDictionary : System.Collections.Hashtable
+    {
+    }
+}

@@ -10,5 +10,8 @@ namespace UnityEngine
         public static bool isPlaying { get; set; }
 
         public static bool runInBackground { get; set; }
+
+        /// <summary>The host ends the player; here nothing happens.</summary>
+        public static void Quit() { }
     }
 }

@@ -10,6 +10,7 @@ namespace UnityEngine
         public AudioClip clip { get; set; }
         public bool loop { get; set; }
         public float volume { get; set; } = 1f;
+        public float time { get; set; }
 
         public void Play() { }
         public void Stop() { }

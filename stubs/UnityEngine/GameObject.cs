@@ -19,9 +19,15 @@ namespace UnityEngine
         }
 
         public string tag { get; set; } = "Untagged";
+        public int layer { get; set; }
         public bool activeSelf { get; private set; } = true;
 
         public void SetActive(bool value) => activeSelf = value;
+
+        public bool CompareTag(string tag) => this.tag == tag;
+
+        /// <summary>The first active object of the scene with that name.</summary>
+        public static GameObject Find(string name) => scene.Find(o => o && o.activeSelf && o.name == name);
 
         /// <summary>The active objects of the scene that carry the tag.</summary>
         public static GameObject[] FindGameObjectsWithTag(string tag) => scene.FindAll(o => o && o.activeSelf && o.tag == tag).ToArray();
@@ -47,12 +53,19 @@ namespace UnityEngine
         public Component GetComponent(Type type) => components.Find(type.IsInstanceOfType);
 
         /// <summary>Calls the method of that name, public or not, on each component that has it.</summary>
-        public void SendMessage(string methodName)
+        public void SendMessage(string methodName) => SendMessage(methodName, null);
+
+        /// <summary>As SendMessage; a method that takes one parameter is given the value.</summary>
+        internal void SendMessage(string methodName, object value)
         {
             foreach (var component in components.ToArray())
             {
-                var method = component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
-                if (method != null && component) method.Invoke(component, null);
+                var flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+                var method = component.GetType().GetMethod(methodName, flags, null, Type.EmptyTypes, null);
+                var withValue = method == null && value != null ? component.GetType().GetMethod(methodName, flags, null, new[] { value.GetType() }, null) : null;
+                if (!component) continue;
+                if (method != null) method.Invoke(component, null);
+                else withValue?.Invoke(component, new[] { value });
             }
         }
 
@@ -78,6 +91,9 @@ namespace UnityEngine
 
         public Component GetComponent(Type type) => gameObject.GetComponent(type);
 
+        /// <summary>Sends the message to the object's components; objects here have no children.</summary>
+        public void BroadcastMessage(string methodName, object parameter) => gameObject.SendMessage(methodName, parameter);
+
         internal override void OnDestroyed() => gameObject?.Remove(this);
     }
 
@@ -91,7 +107,11 @@ namespace UnityEngine
         public Vector3 localPosition { get; set; }
         public Quaternion rotation { get; set; } = Quaternion.identity;
         public Vector3 eulerAngles { get; set; }
+        public Quaternion localRotation { get; set; } = Quaternion.identity;
+        public Vector3 localScale { get; set; } = Vector3.one;
         public Vector3 forward { get; set; } = Vector3.forward;
+        public Vector3 up { get; set; } = Vector3.up;
+        public Vector3 right { get; set; } = Vector3.right;
 
         public Transform parent
         {
@@ -109,6 +129,25 @@ namespace UnityEngine
         public Transform GetChild(int index) => children[index];
 
         public void SetParent(Transform parent) => this.parent = parent;
+
+        public int GetSiblingIndex() => parentTransform?.children.IndexOf(this) ?? 0;
+
+        public Vector3 TransformDirection(Vector3 direction) => Quaternion.Rotate(rotation, direction);
+
+        public Vector3 InverseTransformDirection(Vector3 direction) => Quaternion.Rotate(Quaternion.Inverse(rotation), direction);
+
+        /// <summary>From local to world space, with the position, rotation and scale held here.</summary>
+        public Vector3 TransformPoint(Vector3 point) =>
+            position + TransformDirection(new Vector3(point.x * localScale.x, point.y * localScale.y, point.z * localScale.z));
+
+        public void Translate(Vector3 translation, Space relativeTo) =>
+            position += relativeTo == Space.World ? translation : TransformDirection(translation);
+    }
+
+    public enum Space
+    {
+        World = 0,
+        Self = 1
     }
 
     public class Behaviour : Component
@@ -118,6 +157,9 @@ namespace UnityEngine
 
     public class MonoBehaviour : Behaviour
     {
+        /// <summary>Calls the method of that name on this script; the host keeps no clock, so it is called at once.</summary>
+        public void Invoke(string methodName, float time) =>
+            GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null)?.Invoke(this, null);
     }
 
     public class ScriptableObject : Object

@@ -6,6 +6,10 @@ namespace UnityEngine
         public const float Deg2Rad = (float)(System.Math.PI / 180.0);
         public const float Rad2Deg = (float)(180.0 / System.Math.PI);
 
+        public static float Abs(float f) => System.Math.Abs(f);
+
+        public static int Clamp(int value, int min, int max) => value < min ? min : value > max ? max : value;
+
         public static float Clamp(float value, float min, float max) => value < min ? min : value > max ? max : value;
 
         public static float Clamp01(float value) => value < 0f ? 0f : value > 1f ? 1f : value;
@@ -17,13 +21,22 @@ namespace UnityEngine
 
         public static float Lerp(float a, float b, float t) => a + (b - a) * Clamp01(t);
 
-        /// <summary>Lerp that takes the shorter way round 360 degrees.</summary>
-        public static float LerpAngle(float a, float b, float t)
+        /// <summary>The shortest difference between two angles in degrees, from -180 to 180.</summary>
+        public static float DeltaAngle(float current, float target)
         {
-            float delta = (b - a) % 360f;
+            float delta = (target - current) % 360f;
             if (delta < 0f) delta += 360f;
-            if (delta > 180f) delta -= 360f;
-            return a + delta * Clamp01(t);
+            return delta > 180f ? delta - 360f : delta;
+        }
+
+        /// <summary>Lerp that takes the shorter way round 360 degrees.</summary>
+        public static float LerpAngle(float a, float b, float t) => a + DeltaAngle(a, b) * Clamp01(t);
+
+        /// <summary>Goes from 0 up to length and back as t grows.</summary>
+        public static float PingPong(float t, float length)
+        {
+            float cycle = t - Floor(t / (length * 2f)) * length * 2f;
+            return length - Abs(cycle - length);
         }
 
         public static float InverseLerp(float a, float b, float value) => a != b ? Clamp01((value - a) / (b - a)) : 0f;

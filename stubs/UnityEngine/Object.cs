@@ -28,6 +28,7 @@ namespace UnityEngine
         }
 
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) => Instantiate(original);
+        public static Object Instantiate(Object original, Vector3 position, Quaternion rotation, Transform parent) => Instantiate(original);
 
         /// <summary>Destroys at once; Unity waits for the end of the frame.</summary>
         public static void Destroy(Object obj) => DestroyImmediate(obj);

@@ -24,12 +24,33 @@ namespace UnityEngine
             return new Quaternion(unit.x * sin, unit.y * sin, unit.z * sin, (float)Math.Cos(half));
         }
 
+        public static Quaternion Euler(float x, float y, float z) =>
+            AngleAxis(y, Vector3.up) * AngleAxis(x, Vector3.right) * AngleAxis(z, Vector3.forward);
+
+        public static Quaternion Inverse(Quaternion rotation) => new Quaternion(-rotation.x, -rotation.y, -rotation.z, rotation.w);
+
+        /// <summary>The rotation that turns the one direction into the other.</summary>
+        public static Quaternion FromToRotation(Vector3 fromDirection, Vector3 toDirection)
+        {
+            var from = Vector3.Normalize(fromDirection);
+            var to = Vector3.Normalize(toDirection);
+            var axis = Cross(from, to);
+            if (Vector3.Magnitude(axis) < 1e-6f)
+            {
+                if (Vector3.Dot(from, to) > 0f) return identity;
+                axis = Math.Abs(from.x) < 0.9f ? Cross(from, Vector3.right) : Cross(from, Vector3.up);
+            }
+            return AngleAxis(Vector3.Angle(from, to), axis);
+        }
+
         /// <summary>The rotation whose forward is the given direction, with its up toward world up.</summary>
-        public static Quaternion LookRotation(Vector3 forward)
+        public static Quaternion LookRotation(Vector3 forward) => LookRotation(forward, Vector3.up);
+
+        public static Quaternion LookRotation(Vector3 forward, Vector3 upwards)
         {
             var f = Vector3.Normalize(forward);
             if (Vector3.Magnitude(f) == 0f) return identity;
-            var r = Vector3.Normalize(Cross(Vector3.up, f));
+            var r = Vector3.Normalize(Cross(upwards, f));
             if (Vector3.Magnitude(r) == 0f) r = Vector3.right;
             var u = Cross(f, r);
             // The rotation matrix has the columns r, u, f.
@@ -67,6 +88,20 @@ namespace UnityEngine
             float t = Math.Min(1f, maxDegreesDelta / angle), theta = angle * 0.5f * Mathf.Deg2Rad;
             float a = (float)(Math.Sin((1f - t) * theta) / Math.Sin(theta)), b = (float)(Math.Sin(t * theta) / Math.Sin(theta));
             return new Quaternion(a * from.x + b * to.x, a * from.y + b * to.y, a * from.z + b * to.z, a * from.w + b * to.w);
+        }
+
+        public static Quaternion operator *(Quaternion a, Quaternion b) => new Quaternion(
+            a.w * b.x + a.x * b.w + a.y * b.z - a.z * b.y,
+            a.w * b.y + a.y * b.w + a.z * b.x - a.x * b.z,
+            a.w * b.z + a.z * b.w + a.x * b.y - a.y * b.x,
+            a.w * b.w - a.x * b.x - a.y * b.y - a.z * b.z);
+
+        /// <summary>The point turned by the rotation.</summary>
+        internal static Vector3 Rotate(Quaternion q, Vector3 v)
+        {
+            var u = new Vector3(q.x, q.y, q.z);
+            var t = Cross(u, v) * 2f;
+            return v + t * q.w + Cross(u, t);
         }
 
         private static Vector3 Cross(Vector3 a, Vector3 b) => new Vector3(a.y * b.z - a.z * b.y, a.z * b.x - a.x * b.z, a.x * b.y - a.y * b.x);

@@ -8,5 +8,8 @@ namespace UnityEngine
         /// <summary>Seconds of the last frame; the host sets it.</summary>
         public static float deltaTime { get; set; }
         public static float fixedDeltaTime { get; set; } = 0.02f;
+        public static float timeScale { get; set; } = 1f;
+        /// <summary>Seconds since the start, whatever the time scale; the host advances it.</summary>
+        public static float unscaledTime { get; set; }
     }
 }

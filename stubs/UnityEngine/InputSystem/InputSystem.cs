@@ -3,6 +3,7 @@ namespace UnityEngine.InputSystem
 {
     public class PlayerInput : MonoBehaviour
     {
+        public void SwitchCurrentActionMap(string mapNameOrId) { }
     }
 
     public class InputAction

@@ -3,5 +3,10 @@ namespace UnityEngine.Playables
 {
     public class PlayableDirector : Behaviour
     {
+        public double time { get; set; }
+
+        public void Play() { }
+        public void Pause() { }
+        public void Stop() { }
     }
 }

@@ -4,6 +4,9 @@ namespace UnityEngine.UI
     public class Selectable : MonoBehaviour
     {
         public bool interactable { get; set; } = true;
+
+        /// <summary>No event system runs, so nothing takes the selection.</summary>
+        public void Select() { }
     }
 
     public class Toggle : Selectable
@@ -19,5 +22,6 @@ namespace UnityEngine.UI
     public class Image : Graphic
     {
         public Sprite sprite { get; set; }
+        public float fillAmount { get; set; } = 1f;
     }
 }

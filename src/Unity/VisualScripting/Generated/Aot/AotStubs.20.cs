@@ -1,4 +1,3 @@
-using Unity.Collections;
 
 namespace Unity.VisualScripting.Generated.Aot
 {
@@ -17,8 +16,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// compilation and code stripping keep it in the build. None of these methods is meant to run:
     /// every instance is a default value, so calling one would throw on the null receivers.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The attribute on each stub keeps the stub itself from being stripped, which in turn

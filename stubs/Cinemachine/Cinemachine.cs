@@ -1,5 +1,4 @@
 // Stand-in for the Cinemachine package: virtual cameras and the pipeline components they hold.
-using System;
 using System.Collections.Generic;
 using UnityEngine;
 
@@ -28,9 +27,7 @@ namespace Cinemachine
         {
             var component = GetCinemachineComponent<T>();
             if (component != null) return component;
-            component = Activator.CreateInstance<T>();
-            component.gameObject = gameObject;
-            component.name = name;
+            component = Component.Create<T>(gameObject);
             pipeline.Add(component);
             return component;
         }

@@ -34,9 +34,7 @@ namespace UnityEngine
 
         public T AddComponent<T>() where T : Component
         {
-            var component = Activator.CreateInstance<T>();
-            component.gameObject = this;
-            component.name = name;
+            var component = Component.Create<T>(this);
             components.Add(component);
             return component;
         }
@@ -60,12 +58,10 @@ namespace UnityEngine
         {
             foreach (var component in components.ToArray())
             {
-                var flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-                var method = component.GetType().GetMethod(methodName, flags, null, Type.EmptyTypes, null);
-                var withValue = method == null && value != null ? component.GetType().GetMethod(methodName, flags, null, new[] { value.GetType() }, null) : null;
                 if (!component) continue;
+                var method = component.FindMethod(methodName);
                 if (method != null) method.Invoke(component, null);
-                else withValue?.Invoke(component, new[] { value });
+                else if (value != null) component.FindMethod(methodName, value.GetType())?.Invoke(component, new[] { value });
             }
         }
 
@@ -79,7 +75,20 @@ namespace UnityEngine
 
     public class Component : Object
     {
-        public GameObject gameObject { get; internal set; }
+        public GameObject gameObject { get; private set; }
+
+        /// <summary>A new component of that type, belonging to the object.</summary>
+        internal static T Create<T>(GameObject owner) where T : Component
+        {
+            var component = Activator.CreateInstance<T>();
+            component.gameObject = owner;
+            component.name = owner.name;
+            return component;
+        }
+
+        /// <summary>The method of that name on this component, public or not, taking those parameter types.</summary>
+        internal MethodInfo FindMethod(string methodName, params Type[] parameterTypes) =>
+            GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, parameterTypes, null);
 
         public string tag
         {
@@ -158,8 +167,7 @@ namespace UnityEngine
     public class MonoBehaviour : Behaviour
     {
         /// <summary>Calls the method of that name on this script; the host keeps no clock, so it is called at once.</summary>
-        public void Invoke(string methodName, float time) =>
-            GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null)?.Invoke(this, null);
+        public void Invoke(string methodName, float time) => FindMethod(methodName)?.Invoke(this, null);
     }
 
     public class ScriptableObject : Object

@@ -74,6 +74,21 @@ public class RMVolumeFractalTests
     }
 
     [Fact]
+    public void InitializingAgainDestroysTheEarlierCopyOfTheShader()
+    {
+        var fractal = Fractal(null, playing: true);
+        var texture = RMTextureUtils.CreateDynamic3DRenderTexture(32, "Volume");
+        fractal.InitializeForTargetRT3D(texture);
+        var first = Shader(fractal);
+
+        fractal.InitializeForTargetRT3D(texture);
+
+        Assert.False(first);
+        Assert.True(Shader(fractal));
+        Assert.True(fractal.IsInitialized);
+    }
+
+    [Fact]
     public void TextureOfNoCommonSizeLeavesItNotSetUp()
     {
         var fractal = Fractal(null, playing: true);

@@ -152,7 +152,9 @@ namespace Raymarcher.Toolkit
                 return;
             }
             // Works on a copy so that textures and values set here do not change the shared asset
-            // returned by Resources.Load. Dispose destroys this copy.
+            // returned by Resources.Load. Dispose destroys this copy, and the copy of an earlier
+            // initialization before a new one is made.
+            Dispose();
             targetCS = Instantiate(computeShader);
             targetCS.name = COMPUTE_SHADER_NAME;
 

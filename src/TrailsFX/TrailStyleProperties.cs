@@ -1,14 +1,5 @@
-using UnityEngine;
-
 namespace TrailsFX
 {
-    using System.Runtime;
-    using UnityEngine;
-    using UnityEngine.Events;
-    using UnityEngine.SceneManagement;
-    using UnityEngine.AI;
-    using UnityEngine.Scripting;
-
     public static class TrailStyleProperties {
         /// <summary>
         /// Every style but SpaceDistortion can be tinted; a new style is tintable unless it is

@@ -227,8 +227,8 @@ namespace Raymarcher.Toolkit
             targetCS.SetFloat(COMPUTE_SHADER_FRACTSCALE, fractalScale);
             targetCS.SetFloat(COMPUTE_SHADER_FRACTPROG, fractalProgression); 
             targetCS.SetFloat(COMPUTE_SHADER_FRACTSPREAD, fractalSpread);
-            // The cast leaves w at zero.
-            targetCS.SetVector(COMPUTE_SHADER_FRACTCENTER, (Vector4)fractalCenterOffset);
+            // The offset converts to a Vector4 with w at zero.
+            targetCS.SetVector(COMPUTE_SHADER_FRACTCENTER, fractalCenterOffset);
             targetCS.SetFloat(COMPUTE_SHADER_TIME, Time.time);
 
             // Outside play mode every dispatch is a full rebuild without noise, and firstFrame is
